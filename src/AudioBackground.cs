@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class AudioBackground : MonoBehaviour {
+
+	
+	void Awake()
+	{
+	 DontDestroyOnLoad(gameObject);
+	}
+	
+	
+}
