@@ -1,0 +1,29 @@
+// Test helper: starts the host on a scene with fresh game state and a temporary prefs file.
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+static class Play
+{
+	/// <summary>Starts scene as a new run of the game; prefs is kept when given (a restart).</summary>
+	public static string Start(string scene, string prefs = null, int seed = 1)
+	{
+		typeof(StaticClass).TypeInitializer.Invoke(null, null);
+		prefs = prefs ?? Path.GetTempFileName();
+		UnityEngine.Random.seed = seed;
+		Game.Start(scene, prefs);
+		return prefs;
+	}
+
+	public static bool Logged(string line) { return Host.Log.Contains(line); }
+	public static int Count(string line) { return Host.Log.Count(l => l == line); }
+
+	public static GameObject Find(string name) { return GameObject.Find(name); }
+	public static T Get<T>(string name) where T : Component { return GameObject.Find(name).GetComponent<T>(); }
+
+	/// <summary>No script threw.</summary>
+	public static void NoExceptions() { Xunit.Assert.Empty(Host.Log.Where(l => l.StartsWith("exception:"))); }
+}
