@@ -84,6 +84,15 @@ static class Kit
 		return go;
 	}
 
+	/// <summary>The analytics object that the menu keeps across scenes; a copy made when it is already
+	/// there removes itself, so a scene started on its own has one too.</summary>
+	public static GameObject Analytics()
+	{
+		GameObject go = Obj("GoogleAnalytics");
+		go.AddComponent<GoogleAnalytics>();
+		return go;
+	}
+
 	public static T Off<T>(T behaviour) where T : Behaviour { behaviour.enabled = false; return behaviour; }
 	public static GameObject Hidden(GameObject go) { go.SetActive(false); return go; }
 }

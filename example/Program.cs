@@ -11,6 +11,10 @@ public static class Game
 	public static void RegisterScenes()
 	{
 		Host.Register("Loader", Loader.Setup);
+		Host.Register("MainMenu", MainMenu.Setup);
+		Host.Register("MainLevels", MainLevels.Setup);
+		Host.Register("MainScene", MainScene.Setup);
+		Host.Register("SceneBonusExtra", SceneBonusExtra.Setup);
 	}
 
 	/// <summary>Starts a scene with progress kept in prefsFile.</summary>
