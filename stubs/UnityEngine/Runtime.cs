@@ -120,12 +120,13 @@ namespace UnityEngine
 				go.transform.position = go.transform.position + r.velocity * dt;
 			}
 			var live = new List<Collider>(LiveColliders());
+			var moving = live.ConvertAll(c => c.attachedRigidbody != null);
 			var now = new HashSet<(Collider, Collider)>();
 			for (int i = 0; i < live.Count; i++)
 				for (int j = i + 1; j < live.Count; j++)
 				{
 					Collider a = live[i], b = live[j];
-					if (a.attachedRigidbody == null && b.attachedRigidbody == null) continue;
+					if (!moving[i] && !moving[j]) continue;
 					if (!Physics.Overlap(a, b)) continue;
 					now.Add((a, b));
 					if (contacts.Contains((a, b))) continue;
