@@ -8,14 +8,8 @@ public class BonusExtraTests
 	static int Boxes() { return Host.Objects().Count(o => o.layer == 14); }
 	static string RankTexture() { return Play.Find("Rank").renderer.material.mainTexture?.name; }
 
-	/// <summary>Starts the scene with 25 lives and the first-visit 2 taps. (Play.Start's reset of StaticClass
-	/// does not rerun its initializers on this runtime, so the values a test reads are set here.)</summary>
-	static void Start(int seed = 1)
-	{
-		Play.Start("SceneBonusExtra", seed: seed);
-		StaticClass.VIDAS = 25;
-		StaticClass.extraBonusTouch = 2;
-	}
+	/// <summary>Starts the scene with 25 lives and the first-visit 2 taps.</summary>
+	static void Start(int seed = 1) { Play.Start("SceneBonusExtra", seed: seed); }
 
 	/// <summary>Taps boxes 1..n, then waits for the prizes to pay and the round to end.</summary>
 	static void PlayRound(int n)
