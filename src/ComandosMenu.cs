@@ -16,6 +16,18 @@ public class ComandosMenu : MonoBehaviour
 	bool noIniciarNuncaChartBoost;
 	bool preExitActive;
 	
+	void OnEnable()
+	{
+		ChartboostAndroidManager.didCacheInterstitialEvent += didCacheInterstitialEvent;
+		ChartboostAndroidManager.didCacheRewardedVideoEvent += didCacheRewardedVideoEvent;
+	}
+	
+	void OnDisable()
+	{
+		ChartboostAndroidManager.didCacheInterstitialEvent -= didCacheInterstitialEvent;
+		ChartboostAndroidManager.didCacheRewardedVideoEvent -= didCacheRewardedVideoEvent;
+	}
+	
 	
 	
 	private void didCacheInterstitialEvent(string location)
