@@ -69,7 +69,8 @@ namespace UnityEngine
 		public static void Quit() { Runtime.Record("quit"); Runtime.quit = true; }
 	}
 
-	/// <summary>Kept in a text file (one "key&lt;tab&gt;i|s&lt;tab&gt;value" line each), written on every Set.</summary>
+	/// <summary>Kept in a text file of "key&lt;tab&gt;i|s&lt;tab&gt;value" lines: every Set appends its line (a later line
+	/// wins), and the file is written afresh, one line a key, when it is opened.</summary>
 	public static class PlayerPrefs
 	{
 		static readonly Dictionary<string, string> values = new Dictionary<string, string>();
@@ -85,14 +86,23 @@ namespace UnityEngine
 				string[] parts = line.Split('\t');
 				if (parts.Length == 3) values[parts[0]] = parts[1] + parts[2];
 			}
+			Write();
 		}
+
+		static string Line(string key) { return key + "\t" + values[key][0] + "\t" + values[key].Substring(1); }
 
 		static void Write()
 		{
 			if (path == null) return;
 			var lines = new List<string>();
-			foreach (var pair in values) lines.Add(pair.Key + "\t" + pair.Value[0] + "\t" + pair.Value.Substring(1));
+			foreach (string key in values.Keys) lines.Add(Line(key));
 			System.IO.File.WriteAllLines(path, lines);
+		}
+
+		static void Set(string key, string value)
+		{
+			values[key] = value;
+			if (path != null) System.IO.File.AppendAllText(path, Line(key) + "\n");
 		}
 
 		public static int GetInt(string key) { return GetInt(key, 0); }
@@ -108,11 +118,10 @@ namespace UnityEngine
 			string v;
 			return values.TryGetValue(key, out v) && v[0] == 's' ? v.Substring(1) : defaultValue;
 		}
-		public static void SetInt(string key, int value) { values[key] = "i" + value; Write(); }
+		public static void SetInt(string key, int value) { Set(key, "i" + value); }
 		public static void SetString(string key, string value)
 		{
-			values[key] = "s" + (value ?? "").Replace('\t', ' ').Replace('\n', ' ');
-			Write();
+			Set(key, "s" + (value ?? "").Replace('\t', ' ').Replace('\n', ' '));
 		}
 		public static bool HasKey(string key) { return values.ContainsKey(key); }
 		public static void Save() { Write(); }

@@ -1,6 +1,4 @@
 using System;
-using System.Reflection;
-using System.Reflection.Emit;
 using UnityEngine;
 using Xunit;
 
@@ -10,24 +8,9 @@ public class MainMenuTests
 	/// loads the progress.</summary>
 	static string Menu(string prefs = null)
 	{
-		NewProcess();
 		prefs = Play.Start("MainMenu", prefs);
 		Host.Frame();
 		return prefs;
-	}
-
-	/// <summary>StaticClass as a new process has it. Play.Start's TypeInitializer.Invoke does not run the
-	/// initializers again on this runtime (and fields without one would keep their values anyway), so every
-	/// field is cleared and the initializers are called directly.</summary>
-	static void NewProcess()
-	{
-		foreach (FieldInfo f in typeof(StaticClass).GetFields(BindingFlags.Static | BindingFlags.Public))
-			f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
-		var init = new DynamicMethod("StaticClassInit", null, Type.EmptyTypes, typeof(StaticClass).Module, true);
-		ILGenerator il = init.GetILGenerator();
-		il.Emit(OpCodes.Call, typeof(StaticClass).TypeInitializer);
-		il.Emit(OpCodes.Ret);
-		init.CreateDelegate<Action>()();
 	}
 
 	static string Texture(string name) { return Play.Find(name).renderer.sharedMaterial.mainTexture.name; }
