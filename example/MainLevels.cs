@@ -252,6 +252,6 @@ static class MainLevels
 			if (list[i].gameObject.name == name) return list[i].gameObject;
 			foreach (Transform c in list[i]) list.Add(c);
 		}
-		return Kit.Obj(name, 0, 0, 0, root);
+		return Kit.Quad(name, 0, 0, root, 1, 1);
 	}
 }
