@@ -206,6 +206,13 @@ static class MainLevels
 		vsm.procesando = Part(lives, "Processing");
 		vsm.notificacionVidasCargadas = Part(lives, "Lives Loaded Notification");
 		vsm.debuger = Kit.Text("Lives Debug", 0, -9.5f);
+
+		// A number drawn as digit graphics (SistemitaDeTexto; no script here calls it): six hidden digit slots.
+		GameObject number = Kit.Obj("Number Display", -6, 6.5f);
+		SistemitaDeTexto digits = Kit.Add<SistemitaDeTexto>(number);
+		digits.numeroEnPantalla = new GameObject[6];
+		for (int d = 0; d < 6; d++) digits.numeroEnPantalla[d] = Kit.Hidden(Kit.Quad("Number Digit " + (d + 1), -8 + 0.8f * d, 6.5f, number, 0.7f, 1));
+		digits.graficosNumeros = Kit.Texs("Number ", 10);
 		cn.debug = Kit.Text("Debug", 0, -10.5f);
 	}
 
