@@ -1,6 +1,4 @@
 using System;
-using System.Reflection;
-using System.Reflection.Emit;
 using UnityEngine;
 using Xunit;
 
@@ -9,24 +7,9 @@ public class MainLevelsTests
 	static string Material(string name) { return Play.Find(name).renderer.sharedMaterial.name; }
 	static Texture Texture(string name) { return Play.Find(name).renderer.sharedMaterial.mainTexture; }
 
-	/// <summary>Play.Start's TypeInitializer.Invoke leaves StaticClass as it is on this runtime (a type
-	/// initializer that already ran is not run again), so: every field back to its default, then the
-	/// initializer called through IL.</summary>
-	static void ResetStaticClass()
-	{
-		foreach (FieldInfo f in typeof(StaticClass).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-			if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
-		var reset = new DynamicMethod("ResetStaticClass", null, null, typeof(StaticClass).Module, true);
-		ILGenerator il = reset.GetILGenerator();
-		il.Emit(OpCodes.Call, typeof(StaticClass).TypeInitializer);
-		il.Emit(OpCodes.Ret);
-		((Action)reset.CreateDelegate(typeof(Action)))();
-	}
-
 	/// <summary>Starts the levels screen; before its first frame, prepare sets StaticClass (prefs as loaded by the menu).</summary>
 	static string Start(Action prepare = null, string prefs = null)
 	{
-		ResetStaticClass();
 		prefs = Play.Start("MainLevels", prefs);
 		// No bonus due unless a test says so: today was played and the next bonus is beyond any hour.
 		StaticClass.ultimoDiaQueJugaste = DateTime.Now.Day;
