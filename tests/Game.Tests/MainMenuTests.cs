@@ -23,13 +23,16 @@ public class MainMenuTests
 		Assert.Equal(1, StaticClass.cantidadDeEntradasAlJuego);
 		Assert.True(Play.Logged("GoogleAnalytics.LogScreen(cantidad de jugadas 1)"));
 
+		Host.Tap("Start");
+		Host.Wait(0.6f);
+		Assert.Equal("MainLevels", Host.Scene);
 		StaticClass.VIDAS = 9;
 		StaticClass.MundosHabilitado[12] = 1;
 		StaticClass.nivelesHabilitados12[3] = 2;
 		StaticClass.nivelesHabilitados83[16] = 1;
 		StaticClass.vidas6A = 4;
 		StaticClass.apagoAnuncios = true;
-		new GameObject("Saver").AddComponent<ComandosNivel>().GuardarCambios();	// as the levels screen saves
+		Host.Key(KeyCode.Escape);	// the levels screen saves on its way back to the menu
 
 		Menu(prefs);
 		Assert.Equal(9, StaticClass.VIDAS);

@@ -32,5 +32,5 @@ static class Play
 	public static T Get<T>(string name) where T : Component { return GameObject.Find(name).GetComponent<T>(); }
 
 	/// <summary>No script threw.</summary>
-	public static void NoExceptions() { Xunit.Assert.Empty(Host.Log.Where(l => l.StartsWith("exception:"))); }
+	public static void NoExceptions() { Xunit.Assert.DoesNotContain(Host.Log, l => l.StartsWith("exception:")); }
 }
