@@ -26,6 +26,14 @@ public class VidasSistemMenu : MonoBehaviour {
 		print("inicializa tapjoy");
 	}
 	
+	void OnEnable () {
+		GoogleIAB.purchaseSucceededEvent += ComprarVidas;
+	}
+	
+	void OnDisable () {
+		GoogleIAB.purchaseSucceededEvent -= ComprarVidas;
+	}
+	
 	void Update () {
 		
 		// The counter is refreshed every frame from StaticClass.VIDAS.
