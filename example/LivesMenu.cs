@@ -10,25 +10,27 @@ static class LivesMenu
 		GameObject menu = Kit.Obj("Lives Menu", 0, 0, -1);
 
 		// Row 1: video, the two purchases, the offer that is not for sale, close.
-		Button("Watch Video Button", "Cubo1", -6, 3, menu);
+		Button("Video Button", "Cubo1", -6, 3, menu);
 		Button("Buy Lives Button", "Cubo2", -3, 3, menu);
-		GameObject buyNoAds = Button("Buy Lives No Ads Button", "Cubo8", 0, 3, menu);
+		Button("Remove Ads Button", "Cubo8", 0, 3, menu);
 		Button("Unavailable Offer Button", "Cubo3", 3, 3, menu);
 		Button("Close Lives Menu Button", "Cubo4", 6, 3, menu);
 
-		// Row 2: rate, like page, the two collect buttons (hidden until a paid purchase), the menu's title.
-		Button("Rate Game Button", "Cubo6", -6, 0, menu);
-		Button("Like Page Button", "Cubo7", -3, 0, menu);
+		// Row 2: rate and like page, the two collect buttons (hidden until a paid purchase), the menu's title.
+		GameObject rate = Kit.Obj("Rate Menu", -4.5f, 0, -1, menu);
+		Button("Rate Game Button", "Cubo6", -6, 0, rate);
+		Button("Like Page Button", "Cubo7", -3, 0, rate);
 		Kit.Hidden(Button("Collect 50 Lives Button", "Cubo5", 0, 0, menu));
 		Kit.Hidden(Button("Collect 1000 Lives Button", "Cubo9", 3, 0, menu));
 		Button("Lives Menu Title", "Cubo10", 6, 0, menu);
 
 		// Row 3: invite friends (campo1), and the friends counted with their lives and collect button (campo2).
-		GameObject campo1 = Kit.Obj("Invite Friends Field", -4.5f, -3, -1, menu);
+		GameObject friendsMenu = Kit.Obj("Facebook Friends Menu", 0, -3, -1, menu);
+		GameObject campo1 = Kit.Obj("Invite Friends Field", -4.5f, -3, -1, friendsMenu);
 		Button("Invite Friends Button", "Cubo0", -6, -3, campo1);
 		Kit.Text("Invite Friends Text", -3, -3, campo1, "Invite friends: a life every 3");
 
-		GameObject campo2 = Kit.Obj("Friends Lives Field", 3, -3, -1, menu);
+		GameObject campo2 = Kit.Obj("Friends Lives Field", 3, -3, -1, friendsMenu);
 		MenuAddLivesFace counter = Kit.Add<MenuAddLivesFace>(campo2);
 		counter.friends = Kit.Text("Friends Counted Text", 0, -3, campo2, "0");
 		counter.lives = Kit.Text("Friends Lives Text", 1.5f, -3, campo2, "0");
@@ -46,18 +48,11 @@ static class LivesMenu
 		ComandosMenuLive live = Kit.Add<ComandosMenuLive>(menu);
 		live.menuLive = true;
 		live.comandosNivel = mainCamera;
-		live.procesando = Kit.Hidden(Kit.Quad("Processing Notice", 0, 5, menu, 3, 0.8f));
-		live.vidasCargadasNotificacion = Kit.Hidden(Kit.Quad("Lives Loaded Notice", 0, -5, menu, 3, 0.8f));
+		live.procesando = Kit.Hidden(Kit.Quad("Processing", 0, 5, menu, 3, 0.8f));
+		live.vidasCargadasNotificacion = Kit.Hidden(Kit.Quad("Lives Loaded Notification", 0, -5, menu, 3, 0.8f));
 		live.logTextMesh = Kit.Text("Lives Menu Log Text", -6, 5, menu);
 		live.log3 = Kit.Add<GUIText>(Kit.Obj("Lives Menu GUI Text", 6, 5, -1, menu));
 
-		// The levels screen links the menu and, inside it, the ad-removal purchase it hides once ads are off.
-		ComandosNivel cn = mainCamera.GetComponent<ComandosNivel>();
-		if (cn != null)
-		{
-			cn.menuLives = menu;
-			cn.botonComprarApagarPublicidad = buyNoAds;
-		}
 		return Kit.Hidden(menu);
 	}
 

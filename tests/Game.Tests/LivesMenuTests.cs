@@ -45,12 +45,13 @@ public class LivesMenuTests : System.IDisposable
 		Host.Tap(Host.Objects().First(go => go.layer == 29));
 		Assert.True(Menu().activeSelf);
 		Assert.Equal(1, Play.Count(Sound(Levels().sonidoSwitch)));
-		Assert.False(Part("Buy Lives No Ads Button").activeSelf);
+		Assert.False(Part("Remove Ads Button").activeSelf);
 
-		// While the menu is open the levels screen ignores taps and Escape: a level button does nothing.
+		// While the menu is open the levels screen ignores taps: its exit button does nothing.
 		int before = Host.Log.Count;
-		Host.Tap(Host.Objects().First(go => go.layer == 8));
+		Host.Tap("Exit Button");
 		Assert.Equal(before, Host.Log.Count);
+		Assert.Null(Play.Find("Transition"));
 
 		Host.Tap("Close Lives Menu Button");
 		Assert.False(Menu().activeSelf);
@@ -70,19 +71,19 @@ public class LivesMenuTests : System.IDisposable
 	public void Ad_removal_purchase_stays_while_ads_are_on()
 	{
 		Open();
-		Assert.True(Play.Find("Buy Lives No Ads Button") != null);
+		Assert.True(Play.Find("Remove Ads Button") != null);
 	}
 
 	[Fact]
 	public void J17_rewarded_video_adds_its_lives_and_a_star()
 	{
 		Open(10);
-		Host.Tap("Watch Video Button");
+		Host.Tap("Video Button");
 		Assert.Equal("No video ): ", Play.Get<TextMesh>("Lives Menu Log Text").text);
 		Assert.False(Play.Logged("ChartboostAndroid.showRewardedVideo(None)"));
 
 		ChartboostAndroidManager.RaiseDidCacheRewardedVideo("None");
-		Host.Tap("Watch Video Button");
+		Host.Tap("Video Button");
 		Assert.True(Play.Logged("ChartboostAndroid.showRewardedVideo(None)"));
 
 		ChartboostAndroidManager.RaiseDidCompleteRewardedVideo(5);
@@ -91,7 +92,7 @@ public class LivesMenuTests : System.IDisposable
 		Assert.Equal(15, PlayerPrefs.GetInt("VIDAS"));
 		Assert.Equal(2, Play.Count("ChartboostAndroid.cacheRewardedVideo(None)"));
 		Assert.False(Menu().activeSelf);
-		Assert.True(Part("Lives Loaded Notice").activeSelf);
+		Assert.True(Part("Lives Loaded Notification").activeSelf);
 		Play.NoExceptions();
 	}
 
@@ -100,7 +101,7 @@ public class LivesMenuTests : System.IDisposable
 	{
 		Open(10);
 		Host.Tap("Buy Lives Button");
-		Host.Tap("Buy Lives No Ads Button");
+		Host.Tap("Remove Ads Button");
 		Assert.True(Play.Logged("GoogleIAB.purchaseProduct(2)"));
 		Assert.True(Play.Logged("GoogleIAB.purchaseProduct(4)"));
 		Host.Wait(1);
@@ -181,6 +182,7 @@ public class LivesMenuTests : System.IDisposable
 		// Six friends: the URL carries one '=' more than the friends chosen.
 		FacebookManager.RaiseDialogCompletedWithUrl("fbconnect://success?request=1&to[0]=a&to[1]=b&to[2]=c&to[3]=d&to[4]=e&to[5]=f");
 		Assert.Null(Play.Find("Invite Friends Button"));
+		Assert.True(Play.Logged("GoogleAnalytics.LogScreen( Facebook bonus concluido, amigos invitados 6)"));
 		Host.Wait(2.5f);
 		Assert.Equal("6", Play.Get<TextMesh>("Friends Counted Text").text);
 		Assert.Equal("2", Play.Get<TextMesh>("Friends Lives Text").text);
