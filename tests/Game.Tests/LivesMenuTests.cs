@@ -3,17 +3,8 @@ using UnityEngine;
 using Xunit;
 
 // The lives menu of MainLevels (J16..J20), driven through the host.
-public class LivesMenuTests : System.IDisposable
+public class LivesMenuTests
 {
-	// Play.Start re-runs StaticClass's initializers, but those that assign a default value are compiled
-	// away: these are cleared before and after each test.
-	public LivesMenuTests() { Dispose(); }
-	public void Dispose()
-	{
-		StaticClass.apagoAnuncios = StaticClass.yaCalificoElJuego = StaticClass.yaCalificoEnFacebook = false;
-		StaticClass.vidas2A = StaticClass.extraBonus = 0;
-	}
-
 	static ComandosNivel Levels() { return Play.Get<ComandosNivel>("Main Camera"); }
 	static GameObject Menu() { return Levels().menuLives; }
 	static string Sound(AudioSource s) { return "sound: " + s.clip.name; }
