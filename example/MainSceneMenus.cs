@@ -1,7 +1,8 @@
 // The in-game menus of the MainScene scene (what Comandos and the advert parts link).
-// Screen layout (the camera looks along +z, so screen x,y = world x,y): the level's grid sits in the
-// middle; the stage menu is on the left (x -10), the in-game buttons on the right (x 10), the experience
-// bar on top (y 8). Walls, floor and stage scenery lie behind the grid without colliders.
+// Screen layout (the camera looks along +z, so screen x,y = world x,y): the level's board sits in the
+// middle (x and y within 7.5); the stage menu is on the left (x -10), the in-game buttons on the right
+// (x 10), the experience bar on top (y 9); next and main menu sit in the win dialog, in front of it.
+// Walls, floor and stage scenery lie behind the board without colliders.
 using UnityEngine;
 
 static class MainSceneMenus
@@ -24,10 +25,10 @@ static class MainSceneMenus
 		c.textureBotonCamera = new Texture[] { Kit.Tex("camera near"), Kit.Tex("camera moving"), Kit.Tex("camera far") };
 		c.botonMoverCamara.renderer.material.mainTexture = c.textureBotonCamera[0];
 		GameObject winDialog = mp != null ? mp.DialogoGanaste : null;
-		c.nextObject = Kit.Button("Next", 11, 2, -3, "Untagged", winDialog);
-		c.nextObject.transform.position = new Vector3(2, -3, -4);
+		c.nextObject = Kit.Button("Next", 11, 2, -2, "Untagged", winDialog);
+		c.nextObject.transform.position = new Vector3(2, -2, -6);
 		c.next = Kit.Tex("next loading");
-		Kit.Button("Main Menu", 12, -2, -3, "Untagged", winDialog).transform.position = new Vector3(-2, -3, -4);
+		Kit.Button("Main Menu", 12, -2, -2, "Untagged", winDialog).transform.position = new Vector3(-2, -2, -6);
 
 		// Camera poses: where it stands and the far view the camera button glides to.
 		Transform near = Kit.Obj("Camera Near Position", 0, 0, -10).transform;
@@ -37,11 +38,11 @@ static class MainSceneMenus
 		c.posCamaraLejos = Kit.Obj("Camera Far Position", 0, 0, -16).transform;
 
 		// Experience: the bar, its textures and the coin thresholds of levels 1 to 8.
-		c.barra = Kit.Quad("Experience Bar", 0, 8, null, 6, 0.6f);
+		c.barra = Kit.Quad("Experience Bar", 0, 9, null, 6, 0.6f);
 		c.textureBarraBonus = Kit.Texs("bar ", 7);
 		c.niveles = new int[] { 50, 150, 300, 500, 800, 1200, 1700, 100000 };
-		c.nextLevel = Kit.Text("Next Level Coins", 4, 8);
-		c.textNivelExperiencia = Kit.Text("Experience Level", -4, 8);
+		c.nextLevel = Kit.Text("Next Level Coins", 4, 9);
+		c.textNivelExperiencia = Kit.Text("Experience Level", -4, 9);
 
 		// The stage menu button and the stage scenery it switches.
 		Kit.Button("Stages", 21, 10, -2, "boton");
