@@ -1,17 +1,24 @@
 // Test helper: starts the host on a scene with fresh game state and a temporary prefs file.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 static class Play
 {
+	/// <summary>StaticClass as the game starts, to start each test from it.</summary>
+	static readonly Dictionary<FieldInfo, object> initial = typeof(StaticClass).GetFields(BindingFlags.Public | BindingFlags.Static)
+		.ToDictionary(f => f, f => f.GetValue(null) is Array ? ((Array)f.GetValue(null)).Clone() : f.GetValue(null));
+
 	/// <summary>Starts scene as a new run of the game; prefs is kept when given (a restart).</summary>
 	public static string Start(string scene, string prefs = null, int seed = 1)
 	{
-		typeof(StaticClass).TypeInitializer.Invoke(null, null);
+		foreach (var field in initial)
+			field.Key.SetValue(null, field.Value is Array ? ((Array)field.Value).Clone() : field.Value);
 		prefs = prefs ?? Path.GetTempFileName();
 		UnityEngine.Random.seed = seed;
 		Game.Start(scene, prefs);
