@@ -27,8 +27,11 @@ static class MainSceneMenus
 		GameObject winDialog = mp != null ? mp.DialogoGanaste : null;
 		c.nextObject = Kit.Button("Next", 11, 2, -2, "Untagged", winDialog);
 		c.nextObject.transform.position = new Vector3(2, -2, -6);
+		Size(c.nextObject, 1.6f, 1.6f);
 		c.next = Kit.Tex("next loading");
-		Kit.Button("Main Menu", 12, -2, -2, "Untagged", winDialog).transform.position = new Vector3(-2, -2, -6);
+		GameObject mainMenu = Kit.Button("Main Menu", 12, -2, -2, "Untagged", winDialog);
+		mainMenu.transform.position = new Vector3(-2, -2, -6);
+		Size(mainMenu, 1.6f, 1.6f);
 
 		// Camera poses: where it stands and the far view the camera button glides to.
 		Transform near = Kit.Obj("Camera Near Position", 0, 0, -10).transform;
@@ -88,7 +91,9 @@ static class MainSceneMenus
 			// Lock, get-lives sign, arrow and the arrow's lives of stage i + 1 (no colliders).
 			c.goCandados[i - 1] = Kit.Quad(stages[i] + " Lock", -10, y, stage, 0.8f, 0.8f);
 			c.goCandados[i - 1].transform.position = new Vector3(-10, y, -3);
+			Size(c.goCandados[i - 1], 0.8f, 0.8f);
 			c.goObtenerVidas[i - 1] = Kit.Quad(stages[i] + " Get Lives", -8.5f, y, stage, 0.8f, 0.8f);
+			Size(c.goObtenerVidas[i - 1], 0.8f, 0.8f);
 			c.flechas[i - 1] = Kit.Hidden(Kit.Quad(stages[i] + " Arrow", -12, y, null, 0.8f, 0.8f));
 			GameObject lives = Kit.Quad(stages[i] + " Arrow Lives", -13.5f, y, null, 0.8f, 0.8f);
 			Kit.Off(lives.AddComponent<EfectoClasico>()).textArray = Kit.Texs(stages[i] + " lives ", 4);
@@ -103,12 +108,20 @@ static class MainSceneMenus
 		pack2.SetActive(false);
 		bonus.SetActive(false);
 
-		// The interstitial shown after a win (the object is the scene's, linked by ManagerPrincipal).
+		// The interstitial after a win, 1 to 2 seconds on (ActivarPublicidad starts its clock at -1 or 0), so
+		// after the win dialog (the object is the scene's, linked by ManagerPrincipal).
 		if (mp != null && mp.activarPublicidad != null)
 		{
 			ActivarPublicidad ap = mp.activarPublicidad.GetComponent<ActivarPublicidad>() ?? mp.activarPublicidad.AddComponent<ActivarPublicidad>();
-			ap.limitTime = 1.5f;
+			ap.limitTime = 2;
 			ap.activarInterAdmob = true;
 		}
+	}
+
+	/// <summary>Gives a child its own size whatever its parent's scale.</summary>
+	static void Size(GameObject go, float w, float h)
+	{
+		Vector3 p = go.transform.parent.lossyScale;
+		go.transform.localScale = new Vector3(w / p.x, h / p.y, 0.2f / p.z);
 	}
 }

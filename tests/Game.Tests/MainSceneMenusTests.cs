@@ -7,19 +7,18 @@ using Xunit;
 public class MainSceneMenusTests
 {
 	/// <summary>Starts level 1 of world 0 (one plain box in the middle of the board) and runs Start.</summary>
-	static string Level(int coins = 0, string prefs = null)
+	static void Level(int coins = 0)
 	{
-		prefs = Play.Start("MainScene", prefs);
+		Play.Start("MainScene");
 		StaticClass.monedasRecaudadas = coins;
 		Host.Frame();
-		return prefs;
 	}
 
-	/// <summary>Taps the level's only box and waits for the win dialog.</summary>
-	static void Win()
+	/// <summary>Taps the box that clears the level (world 0, level 1: the only one) and waits for the win dialog.</summary>
+	static void Win(float x = 0, float y = 1)
 	{
-		Host.Tap(0, 1);
-		Host.Wait(2f);
+		Host.Tap(x, y);
+		for (int i = 0; i < 80 && Play.Find("dialogo ganaste") == null; i++) Host.Wait(0.1f);
 		Assert.True(Play.Find("dialogo ganaste") != null, "level won");
 	}
 
@@ -273,8 +272,8 @@ public class MainSceneMenusTests
 		Host.Frame();
 		Assert.True(Play.Logged("AdMobAndroid.requestInterstital(ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX)"));
 		AdMobAndroid.LoadInterstitial();
-		Win();
-		Host.Wait(1.5f);
+		if (world == 0) Win(); else Win(-4, -5);        // world 1, level 1: the bottom left box starts the chain
+		Host.Wait(3f);
 		Assert.Equal(shown, Play.Logged("AdMobAndroid.displayInterstital()"));
 		Assert.Equal(after, StaticClass.dejarJugar);
 		Play.NoExceptions();
