@@ -204,7 +204,11 @@ namespace UnityEngine
 		{
 			Time.deltaTime = step * Time.timeScale;
 			Time.time += Time.deltaTime;
-			PhysicsStep();
+			// Pending Starts run before the physics step too (as Unity's delayed start before FixedUpdate),
+			// so a behaviour made in the last Update has had Start when its first contact comes.
+			for (int pass = 0; pass < 2; pass++)
+			{
+			if (pass == 1) PhysicsStep();
 			for (int round = 0; round < 10; round++)
 			{
 				bool any = false;
@@ -215,6 +219,7 @@ namespace UnityEngine
 					Send(b, "Start");
 				}
 				if (!any) break;
+			}
 			}
 			if (mouseTarget != null && mouseTarget.activeInHierarchy) SendToObject(mouseTarget, mouseMessage, null);
 			foreach (string message in new[] { "Update", "OnGUI" })
