@@ -10,7 +10,7 @@ static class MainSceneMenus
 	/// <summary>Builds the menus; mainCamera carries Comandos and ManagerPrincipal.</summary>
 	public static void Build(GameObject mainCamera)
 	{
-		Comandos c = mainCamera.GetComponent<Comandos>() ?? mainCamera.AddComponent<Comandos>();
+		Comandos c = mainCamera.GetComponent<Comandos>();
 		ManagerPrincipal mp = mainCamera.GetComponent<ManagerPrincipal>();
 
 		c.transicion = Kit.Transition("Transition", "MainLevels");
@@ -24,7 +24,7 @@ static class MainSceneMenus
 		c.botonMoverCamara = Kit.Button("Camera", 22, 10, 0);
 		c.textureBotonCamera = new Texture[] { Kit.Tex("camera near"), Kit.Tex("camera moving"), Kit.Tex("camera far") };
 		c.botonMoverCamara.renderer.material.mainTexture = c.textureBotonCamera[0];
-		GameObject winDialog = mp != null ? mp.DialogoGanaste : null;
+		GameObject winDialog = mp.DialogoGanaste;
 		c.nextObject = Kit.Button("Next", 11, 2, -2, "Untagged", winDialog);
 		c.nextObject.transform.position = new Vector3(2, -2, -6);
 		Size(c.nextObject, 1.6f, 1.6f);
@@ -110,12 +110,9 @@ static class MainSceneMenus
 
 		// The interstitial after a win, 1 to 2 seconds on (ActivarPublicidad starts its clock at -1 or 0), so
 		// after the win dialog (the object is the scene's, linked by ManagerPrincipal).
-		if (mp != null && mp.activarPublicidad != null)
-		{
-			ActivarPublicidad ap = mp.activarPublicidad.GetComponent<ActivarPublicidad>() ?? mp.activarPublicidad.AddComponent<ActivarPublicidad>();
-			ap.limitTime = 2;
-			ap.activarInterAdmob = true;
-		}
+		ActivarPublicidad ap = mp.activarPublicidad.GetComponent<ActivarPublicidad>();
+		ap.limitTime = 2;
+		ap.activarInterAdmob = true;
 	}
 
 	/// <summary>Gives a child its own size whatever its parent's scale.</summary>
