@@ -201,15 +201,9 @@ namespace UnityEngine
 			FlushDestroys();
 		}
 
-		internal static void Frame(float step, GameObject mouseTarget, string mouseMessage)
+		/// <summary>Start for every enabled, active behaviour that has not had it (and for those that a Start enables).</summary>
+		static void StartPending()
 		{
-			Time.deltaTime = step * Time.timeScale;
-			Time.time += Time.deltaTime;
-			// Pending Starts run before the physics step too (as Unity's delayed start before FixedUpdate),
-			// so a behaviour made in the last Update has had Start when its first contact comes.
-			for (int pass = 0; pass < 2; pass++)
-			{
-			if (pass == 1) PhysicsStep();
 			for (int round = 0; round < 10; round++)
 			{
 				bool any = false;
@@ -221,7 +215,17 @@ namespace UnityEngine
 				}
 				if (!any) break;
 			}
-			}
+		}
+
+		internal static void Frame(float step, GameObject mouseTarget, string mouseMessage)
+		{
+			Time.deltaTime = step * Time.timeScale;
+			Time.time += Time.deltaTime;
+			// Pending Starts run before the physics step too (as Unity's delayed start before FixedUpdate),
+			// so a behaviour made in the last Update has had Start when its first contact comes.
+			StartPending();
+			PhysicsStep();
+			StartPending();
 			if (mouseTarget != null && mouseTarget.activeInHierarchy) SendToObject(mouseTarget, mouseMessage, null);
 			foreach (string message in new[] { "Update", "OnGUI" })
 				foreach (Behaviour b in behaviours.ToArray())
