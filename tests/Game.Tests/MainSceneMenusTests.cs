@@ -225,36 +225,43 @@ public class MainSceneMenusTests
 	}
 
 	[Fact]
-	public void J26_happy_day_from_the_second_run_on_Tuesday_and_Saturday_only()
+	public void J26_happy_day_is_Tuesday_and_Saturday_from_the_second_run()
 	{
 		Level();
-		Assert.Null(Play.Find("happy day"));                // first run: never
+		Assert.False(StaticClass.happyDay);                 // first run: never
+		Assert.Null(Play.Find("happy day"));
 		StaticClass.cantidadDeEntradasAlJuego = 2;
-		StaticClass.VIDAS = 5;
 		Host.Tap("Restart");
 		Host.Wait(0.5f);
 		Host.Frame();
-		bool today = HappyToday();
-		Assert.Equal(today, StaticClass.happyDay);
-		Assert.Equal(today, Play.Find("happy day") != null);
-		Assert.Equal(today, Play.Find("happy day info") != null);
-		Assert.Equal(today ? 1 : 0, StaticClass.logroHappyDay);
-		if (today)
-		{
-			Host.Tap("happy day info");
-			Assert.Null(Play.Find("happy day info"));
-		}
+		Assert.Equal(HappyToday(), StaticClass.happyDay);  // the real clock decides
+		Assert.Equal(HappyToday(), Play.Find("happy day") != null);
+		Play.NoExceptions();
+	}
+
+	[Fact]
+	public void Happy_day_shows_banner_and_info_once_a_run_marks_the_achievement_and_pays_two_more_lives()
+	{
+		Play.Start("MainScene");
+		StaticClass.happyDay = true;                        // as ManagerPrincipal.Awake finds it on a happy day
+		StaticClass.VIDAS = 5;
+		Host.Frame();
+		Assert.NotNull(Play.Find("happy day"));
+		Assert.NotNull(Play.Find("happy day info"));
+		Assert.Equal(1, StaticClass.logroHappyDay);
+		Host.Tap("happy day info");
+		Assert.Null(Play.Find("happy day info"));
 
 		StaticClass.vidaBonus = 2;                          // the win fills the meter
 		Win();
 		Host.Wait(1.5f);
-		Assert.Equal(4 + 1 + (today ? 2 : 0), StaticClass.VIDAS);
+		Assert.Equal(5 + 1 + 2, StaticClass.VIDAS);
 
-		Host.Tap("Next");                                   // once per run
-		Host.Wait(0.5f);
+		Host.Load("MainScene");                             // the scene again in the same run
+		StaticClass.happyDay = true;
 		Host.Frame();
+		Assert.NotNull(Play.Find("happy day"));
 		Assert.Null(Play.Find("happy day info"));
-		Assert.Equal(today, Play.Find("happy day") != null);
 		Play.NoExceptions();
 	}
 
