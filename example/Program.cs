@@ -86,6 +86,7 @@ public static class Game
 			else if (args[i] == "--prefs") prefs = args[++i];
 		}
 		Start(scene, prefs);
+		Host.Frame();	// the first frame is on screen before a command is read
 		foreach (string line in Host.Log) Console.WriteLine(line);
 		string command;
 		while (!Host.QuitRequested && (command = Console.ReadLine()) != null)
