@@ -47,6 +47,7 @@ static class MainMenu
 		Kit.Analytics();
 
 		GameObject ad = Kit.Quad("House Ad", 0, -5.5f, null, 8, 1.2f);
+		ad.AddComponent<BoxCollider>();
 		SistemaAP ads = Kit.Add<SistemaAP>(ad);
 		ads.publicidades = Kit.Mats("House ad ", 6);
 		ads.publicidadEnPantalla = ad;

@@ -17,6 +17,12 @@ public class SistemaAP : MonoBehaviour
 	}
 	
 	
+	void OnMouseDown()
+	{
+	 EntrarALaPublicidad();
+	}
+	
+	
 	public void EntrarALaPublicidad()
 	{
 		switch(randomResult)

@@ -147,8 +147,7 @@ public class MainMenuTests
 		Menu();
 		Assert.Equal(SleepTimeout.NeverSleep, Screen.sleepTimeout);
 		Assert.Matches("^House ad [0-5]$", Play.Find("House Ad").renderer.sharedMaterial.name);
-		Play.Get<SistemaAP>("House Ad").EntrarALaPublicidad();
-		Host.Frame();
+		Host.Tap("House Ad");
 		Assert.Null(Play.Find("House Ad"));
 		Assert.Contains(Host.Log, l => l.StartsWith("url: market://details?id="));
 		Play.NoExceptions();
