@@ -110,7 +110,6 @@ namespace UnityEngine
 		public Collider collider;
 		public GameObject gameObject { get { return collider.gameObject; } }
 		public Transform transform { get { return collider.transform; } }
-		public Rigidbody rigidbody { get { return collider.attachedRigidbody; } }
 	}
 
 	/// <summary>One screen unit is one world unit; screen (0,0) is the camera's position and rays run
@@ -129,7 +128,6 @@ namespace UnityEngine
 				return null;
 			}
 		}
-		public static Camera main { get { return mainCamera; } }
 
 		public Ray ScreenPointToRay(Vector3 p)
 		{

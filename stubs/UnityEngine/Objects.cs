@@ -108,7 +108,6 @@ namespace UnityEngine
 		public Renderer renderer { get { return (Renderer)GetComponent(typeof(Renderer)); } }
 		public Collider collider { get { return (Collider)GetComponent(typeof(Collider)); } }
 		public Rigidbody rigidbody { get { return (Rigidbody)GetComponent(typeof(Rigidbody)); } }
-		public Camera camera { get { return (Camera)GetComponent(typeof(Camera)); } }
 
 		public Component GetComponent(Type type)
 		{
@@ -204,8 +203,6 @@ namespace UnityEngine
 			}
 		}
 		public Transform root { get { return parentValue == null ? this : parentValue.root; } }
-		public int childCount { get { return children.Count; } }
-		public Transform GetChild(int i) { return children[i]; }
 		public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 
 		public Vector3 position
@@ -233,12 +230,6 @@ namespace UnityEngine
 		{
 			Vector3 s = lossyScale, l = Quaternion.Inverse(rotation) * (p - position);
 			return new Vector3(s.x == 0 ? 0 : l.x / s.x, s.y == 0 ? 0 : l.y / s.y, s.z == 0 ? 0 : l.z / s.z);
-		}
-
-		public Transform Find(string childName)
-		{
-			foreach (Transform c in children) if (c.name == childName) return c;
-			return null;
 		}
 	}
 

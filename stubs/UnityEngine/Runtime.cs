@@ -220,7 +220,6 @@ namespace UnityEngine
 		internal static void Frame(float step, GameObject mouseTarget, string mouseMessage)
 		{
 			Time.deltaTime = step * Time.timeScale;
-			Time.time += Time.deltaTime;
 			// Pending Starts run before the physics step too (as Unity's delayed start before FixedUpdate),
 			// so a behaviour made in the last Update has had Start when its first contact comes.
 			StartPending();
@@ -330,7 +329,6 @@ namespace UnityEngine
 			Input.keysDown.Clear();
 			Input.keysUp.Clear();
 			Time.timeScale = 1;
-			Time.time = 0;
 			Plugins.Reset();
 		}
 	}

@@ -10,7 +10,6 @@ namespace UnityEngine
 	{
 		public static float deltaTime;
 		public static float timeScale = 1;
-		public static float time;
 	}
 
 	public static class Random
@@ -22,7 +21,7 @@ namespace UnityEngine
 		public static float Range(float min, float max) { return min + (float)generator.NextDouble() * (max - min); }
 	}
 
-	public enum KeyCode { None, Escape, Return, Space, Backspace }
+	public enum KeyCode { None, Escape }
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
 
 	public struct Touch
@@ -58,12 +57,10 @@ namespace UnityEngine
 	public static class Debug
 	{
 		public static void Log(object message) { Runtime.Record("log: " + message); }
-		public static void LogError(object message) { Runtime.Record("error: " + message); }
 	}
 
 	public static class Application
 	{
-		public static string loadedLevelName { get { return Runtime.sceneName; } }
 		public static void LoadLevel(string name) { Runtime.Record("load: " + name); Runtime.pendingLoad = name; }
 		public static void OpenURL(string url) { Runtime.Record("url: " + url); }
 		public static void Quit() { Runtime.Record("quit"); Runtime.quit = true; }
@@ -105,26 +102,22 @@ namespace UnityEngine
 			if (path != null) System.IO.File.AppendAllText(path, Line(key) + "\n");
 		}
 
-		public static int GetInt(string key) { return GetInt(key, 0); }
-		public static int GetInt(string key, int defaultValue)
+		public static int GetInt(string key)
 		{
 			string v;
 			int n;
-			return values.TryGetValue(key, out v) && v[0] == 'i' && int.TryParse(v.Substring(1), out n) ? n : defaultValue;
+			return values.TryGetValue(key, out v) && v[0] == 'i' && int.TryParse(v.Substring(1), out n) ? n : 0;
 		}
-		public static string GetString(string key) { return GetString(key, ""); }
-		public static string GetString(string key, string defaultValue)
+		public static string GetString(string key)
 		{
 			string v;
-			return values.TryGetValue(key, out v) && v[0] == 's' ? v.Substring(1) : defaultValue;
+			return values.TryGetValue(key, out v) && v[0] == 's' ? v.Substring(1) : "";
 		}
 		public static void SetInt(string key, int value) { Set(key, "i" + value); }
 		public static void SetString(string key, string value)
 		{
 			Set(key, "s" + (value ?? "").Replace('\t', ' ').Replace('\n', ' '));
 		}
-		public static bool HasKey(string key) { return values.ContainsKey(key); }
-		public static void Save() { Write(); }
 	}
 
 	public static class Physics
@@ -139,7 +132,7 @@ namespace UnityEngine
 			foreach (Collider c in Runtime.LiveColliders())
 			{
 				float t;
-				if (Enters(ray, c, out t) && t <= best) { best = t; hit.collider = c; hit.distance = t; hit.point = ray.origin + ray.direction * t; }
+				if (Enters(ray, c, out t) && t <= best) { best = t; hit.collider = c; }
 			}
 			return hit.collider != null;
 		}
