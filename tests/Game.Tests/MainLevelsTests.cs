@@ -5,7 +5,6 @@ using Xunit;
 public class MainLevelsTests
 {
 	static string Material(string name) { return Play.Find(name).renderer.sharedMaterial.name; }
-	static Texture Texture(string name) { return Play.Find(name).renderer.sharedMaterial.mainTexture; }
 
 	/// <summary>Starts the levels screen; before its first frame, prepare sets StaticClass (prefs as loaded by the menu).</summary>
 	static string Start(Action prepare = null, string prefs = null)
@@ -107,7 +106,7 @@ public class MainLevelsTests
 		Assert.NotNull(Play.Find("Daily Bonus Menu"));
 		Assert.Null(Play.Find("Tutorial 1"));
 		Assert.NotNull(Play.Find("Tutorial 2"));
-		Assert.Equal("No Bonus", Texture("Daily Bonus Button").name);
+		Assert.Equal("No Bonus", Play.Texture("Daily Bonus Button"));
 
 		Host.Tap("Daily Bonus No");
 		Assert.Equal(32, StaticClass.VIDAS);
@@ -158,8 +157,8 @@ public class MainLevelsTests
 	{
 		Start();
 		Assert.Null(Play.Find("Bonus Arrow"));
-		Assert.Equal("No Bonus", Texture("Daily Bonus Button").name);
-		Assert.Equal("Facebook No Bonus", Texture("Facebook Bonus Button").name);
+		Assert.Equal("No Bonus", Play.Texture("Daily Bonus Button"));
+		Assert.Equal("Facebook No Bonus", Play.Texture("Facebook Bonus Button"));
 		Host.Tap("Daily Bonus Button");
 		Host.Tap("Facebook Bonus Button");
 		Assert.Null(Play.Find("Daily Bonus Menu"));
@@ -201,7 +200,7 @@ public class MainLevelsTests
 		Assert.Equal(28, PlayerPrefs.GetInt("VIDAS"));
 		Assert.Equal(1, PlayerPrefs.GetInt("fb"));
 		Assert.True(Play.Logged("url: http://www.facebook.com/ExampleGamePage?ref=hl"));
-		Assert.Equal("Facebook Like Pressed", Texture("Facebook Like").name);
+		Assert.Equal("Facebook Like Pressed", Play.Texture("Facebook Like"));
 		Play.NoExceptions();
 	}
 
@@ -235,7 +234,7 @@ public class MainLevelsTests
 		Assert.Null(Play.Find("Star Effect"));
 		Assert.NotNull(Play.Find("Star 5"));
 		Assert.NotNull(Play.Find("Extra Bonus Arrow"));
-		Assert.Equal("Extra Bonus Collect", Texture("Extra Bonus Button").name);
+		Assert.Equal("Extra Bonus Collect", Play.Texture("Extra Bonus Button"));
 
 		Host.Tap("Extra Bonus Button");
 		Assert.Equal(0, StaticClass.extraBonus);
@@ -334,7 +333,7 @@ public class MainLevelsTests
 		Start(() => StaticClass.VIDAS = 0);
 		Assert.NotNull(Play.Find("Lives Arrow"));
 		Host.Wait(0.3f);
-		Assert.Equal("Lives Button Blink 1", Texture("Lives Button").name);
+		Assert.Equal("Lives Button Blink 1", Play.Texture("Lives Button"));
 
 		Start();
 		Assert.Null(Play.Find("Lives Arrow"));

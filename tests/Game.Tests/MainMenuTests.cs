@@ -13,8 +13,6 @@ public class MainMenuTests
 		return prefs;
 	}
 
-	static string Texture(string name) { return Play.Find(name).renderer.sharedMaterial.mainTexture.name; }
-
 	[Fact]
 	public void J2_progress_saved_in_one_run_is_loaded_by_the_menu_after_a_restart()
 	{
@@ -66,7 +64,7 @@ public class MainMenuTests
 		Menu();
 		Assert.Null(Play.Find("Transition"));
 		Host.Tap("Start");
-		Assert.Equal("Start pressed", Texture("Start"));
+		Assert.Equal("Start pressed", Play.Texture("Start"));
 		Assert.True(Play.Logged("sound: Start sound"));
 		Assert.True(Play.Logged("AdMobAndroid.hideBanner(True)"));
 		Assert.NotNull(Play.Find("Transition"));
@@ -102,7 +100,7 @@ public class MainMenuTests
 		Assert.False(Host.QuitRequested);
 		Host.Tap("Quit");
 		Assert.True(Play.Logged("quit"));
-		Assert.Equal("Quit pressed", Texture("Quit"));
+		Assert.Equal("Quit pressed", Play.Texture("Quit"));
 		Play.NoExceptions();
 	}
 
@@ -116,7 +114,7 @@ public class MainMenuTests
 		Assert.True(Play.Logged("url: market://details?id=com.example.StrategicBoxes"));
 		Assert.True(Play.Logged("url: http://www.facebook.com/StrategicBoxes?ref=hl"));
 		Assert.True(Play.Logged("url: market://search?q=dralador&hl"));
-		Assert.Equal("More Games pressed", Texture("More Games"));
+		Assert.Equal("More Games pressed", Play.Texture("More Games"));
 		Assert.False(Host.QuitRequested);
 		Play.NoExceptions();
 	}

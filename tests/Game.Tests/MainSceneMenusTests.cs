@@ -22,8 +22,6 @@ public class MainSceneMenusTests
 		Assert.True(Play.Find("dialogo ganaste") != null, "level won");
 	}
 
-	static string Texture(string name) { return Play.Find(name).renderer.sharedMaterial.mainTexture.name; }
-
 	static SistemaDeSonido Sound() { return Play.Get<SistemaDeSonido>("SistemaDeSonido"); }
 
 	static bool HappyToday()
@@ -110,17 +108,17 @@ public class MainSceneMenusTests
 		Host.Tap("Music");
 		Assert.True(StaticClass.pararMusicaDeFondo);
 		Assert.False(Sound().MusicaDeFondo.isPlaying);
-		Assert.Equal("music off", Texture("Music"));
+		Assert.Equal("music off", Play.Texture("Music"));
 
 		Host.Tap("Restart");
 		Host.Wait(0.5f);
 		Host.Frame();
-		Assert.Equal("music off", Texture("Music"));
+		Assert.Equal("music off", Play.Texture("Music"));
 		int before = Play.Count("sound: musica de fondo");
 		Host.Tap("Music");
 		Assert.False(StaticClass.pararMusicaDeFondo);
 		Assert.Equal(before + 1, Play.Count("sound: musica de fondo"));
-		Assert.Equal("music on", Texture("Music"));
+		Assert.Equal("music on", Play.Texture("Music"));
 		Play.NoExceptions();
 	}
 
@@ -129,14 +127,14 @@ public class MainSceneMenusTests
 	{
 		Level();
 		Host.Tap("Camera");
-		Assert.Equal("camera moving", Texture("Camera"));
+		Assert.Equal("camera moving", Play.Texture("Camera"));
 		Host.Wait(1.1f);
 		Assert.Equal(-16f, Camera.mainCamera.transform.position.z, 3);
-		Assert.Equal("camera far", Texture("Camera"));
+		Assert.Equal("camera far", Play.Texture("Camera"));
 		Host.Tap("Camera");
 		Host.Wait(1.1f);
 		Assert.Equal(-10f, Camera.mainCamera.transform.position.z, 3);
-		Assert.Equal("camera near", Texture("Camera"));
+		Assert.Equal("camera near", Play.Texture("Camera"));
 		Play.NoExceptions();
 	}
 
@@ -149,7 +147,7 @@ public class MainSceneMenusTests
 		Level(coins);
 		Assert.Equal(level, Play.Get<TextMesh>("Experience Level").text);
 		Assert.Equal(next, Play.Get<TextMesh>("Next Level Coins").text);
-		Assert.Equal(bar, Texture("Experience Bar"));
+		Assert.Equal(bar, Play.Texture("Experience Bar"));
 		Assert.Equal(int.Parse(level), StaticClass.nivelDelUsuario);
 		Play.NoExceptions();
 	}

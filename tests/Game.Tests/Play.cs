@@ -29,6 +29,8 @@ static class Play
 	public static int Count(string line) { return Host.Log.Count(l => l == line); }
 
 	public static GameObject Find(string name) { return GameObject.Find(name); }
+	/// <summary>The name of the texture the named object shows.</summary>
+	public static string Texture(string name) { return GameObject.Find(name).renderer.sharedMaterial.mainTexture.name; }
 	public static T Get<T>(string name) where T : Component { return GameObject.Find(name).GetComponent<T>(); }
 
 	/// <summary>No script threw.</summary>
