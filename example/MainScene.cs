@@ -149,9 +149,7 @@ static class MainScene
 		bm.menuPerdiste = mp.DialogoPerdiste;
 		mp.bajarMenus = Kit.Hidden(bajar);
 		GameObject ads = Kit.Obj("activar publicidad");
-		ActivarPublicidad ap = Kit.Add<ActivarPublicidad>(ads);
-		ap.limitTime = 0.5f;
-		ap.activarInterAdmob = true;
+		Kit.Add<ActivarPublicidad>(ads);	// its limitTime and activarInterAdmob: MainSceneMenus
 		mp.activarPublicidad = Kit.Hidden(ads);
 	}
 
