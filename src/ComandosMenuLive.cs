@@ -9,6 +9,8 @@ public class ComandosMenuLive : MonoBehaviour
 	public GameObject vidasCargadasNotificacion;
 	float timeQuerryInventory;
 	public TextMesh logTextMesh;
+	public GameObject botonCobrar50Vidas;
+	public GameObject botonCobrar1000Vidas;
 	
 	
 	public bool menuLive;
@@ -110,6 +112,7 @@ public class ComandosMenuLive : MonoBehaviour
 		ChartboostAndroidManager.didCompleteRewardedVideoEvent -= didCompleteRewardedVideoEvent;
 		ChartboostAndroidManager.didCacheRewardedVideoEvent -= didCacheRewardedVideoEvent;
 		ChartboostAndroidManager.didFailToLoadRewardedVideoEvent -= didFailToLoadRewardedVideoEvent;
+		GoogleIAB.queryInventorySucceededEvent -= queryInventorySucceededEvent;
 		 
 	}
 	
@@ -130,6 +133,7 @@ public class ComandosMenuLive : MonoBehaviour
   ChartboostAndroidManager.didCompleteRewardedVideoEvent += didCompleteRewardedVideoEvent;
   ChartboostAndroidManager.didCacheRewardedVideoEvent += didCacheRewardedVideoEvent;
 		  ChartboostAndroidManager.didFailToLoadRewardedVideoEvent += didFailToLoadRewardedVideoEvent;
+		GoogleIAB.queryInventorySucceededEvent += queryInventorySucceededEvent;
 	}
 	
 	
@@ -152,6 +156,12 @@ public class ComandosMenuLive : MonoBehaviour
 	
 	
 	
+}
+
+void queryInventorySucceededEvent( string[] compras )
+{
+	botonCobrar50Vidas.SetActive(System.Array.IndexOf(compras, "2") >= 0);
+	botonCobrar1000Vidas.SetActive(System.Array.IndexOf(compras, "4") >= 0);
 }
 
 void didFailToLoadRewardedVideoEvent( string location, string error )

@@ -22,15 +22,12 @@ public class VidasSistemMenu : MonoBehaviour {
 	void Start () {
 		bd = (BonusDiario)bonusDiario.GetComponent(typeof(BonusDiario));
 		cn = (ComandosNivel)gameObject.GetComponent(typeof(ComandosNivel));
+		GoogleIAB.purchaseSucceededEvent += ComprarVidas;
 		
 		print("inicializa tapjoy");
 	}
 	
-	void OnEnable () {
-		GoogleIAB.purchaseSucceededEvent += ComprarVidas;
-	}
-	
-	void OnDisable () {
+	void OnDestroy () {
 		GoogleIAB.purchaseSucceededEvent -= ComprarVidas;
 	}
 	

@@ -154,6 +154,7 @@ namespace UnityEngine
 				Component c = (Component)o;
 				if (c is Transform) { DestroyNow(c.gameObject); return; }
 				if (c is Behaviour && ((Behaviour)c).enabledValue && c.gameObject.activeInHierarchy) Send((Behaviour)c, "OnDisable");
+				if (c is Behaviour && ((Behaviour)c).awoken) Send((Behaviour)c, "OnDestroy");
 				c.destroyed = true;
 				c.gameObject.components.Remove(c);
 				behaviours.Remove(c as Behaviour);
@@ -164,6 +165,9 @@ namespace UnityEngine
 				if (g.activeInHierarchy)
 					foreach (Component c in g.components.ToArray())
 						if (c is Behaviour && ((Behaviour)c).enabledValue && !c.destroyed) Send((Behaviour)c, "OnDisable");
+			foreach (GameObject g in tree)
+				foreach (Component c in g.components.ToArray())
+					if (c is Behaviour && ((Behaviour)c).awoken && !c.destroyed) Send((Behaviour)c, "OnDestroy");
 			if (go.transform.parent != null && !go.transform.parent.destroyed) go.transform.parent.children.Remove(go.transform);
 			foreach (GameObject g in tree)
 			{

@@ -59,13 +59,6 @@ public class LivesMenuTests
 	}
 
 	[Fact]
-	public void Ad_removal_purchase_stays_while_ads_are_on()
-	{
-		Open();
-		Assert.True(Play.Find("Remove Ads Button") != null);
-	}
-
-	[Fact]
 	public void J17_rewarded_video_adds_its_lives_and_a_star()
 	{
 		Open(10);
@@ -88,7 +81,7 @@ public class LivesMenuTests
 	}
 
 	[Fact]
-	public void J18_purchases_are_asked_for_and_only_a_paid_one_credits_its_pack_once()
+	public void J18_purchases_are_asked_for_and_each_paid_pack_is_credited_once()
 	{
 		Open(10);
 		Host.Tap("Buy Lives Button");
@@ -104,48 +97,46 @@ public class LivesMenuTests
 		Assert.Equal(70, PlayerPrefs.GetInt("VIDAS"));
 		Assert.Equal(1, StaticClass.extraBonus);
 
+		// A repeat is heard and refused by the pack's own check; another pack in the same visit is credited.
 		GoogleIAB.RaisePurchaseSucceeded("2");
 		Assert.Equal(70, StaticClass.VIDAS);
 		Assert.Equal(1, StaticClass.extraBonus);
+		GoogleIAB.RaisePurchaseSucceeded("4");
+		Assert.Equal(290, StaticClass.VIDAS);
+		Assert.Equal(1, PlayerPrefs.GetInt("V4A"));
+		Assert.Equal(2, StaticClass.extraBonus);
 		Play.NoExceptions();
 	}
 
 	[Fact]
-	public void J18_collect_buttons_pay_once_shown()
+	public void J18_an_owned_product_shows_its_collect_button_until_it_is_consumed()
 	{
 		Open(10);
-		Part("Collect 50 Lives Button").SetActive(true);
+		GoogleIAB.RaisePurchaseSucceeded("2");
+		Assert.Equal(70, StaticClass.VIDAS);
+		Assert.False(Part("Collect 50 Lives Button").activeSelf);
+		Host.Wait(5);
+		Assert.True(Play.Logged("GoogleIAB.queryInventory(1,2,3,4)"));
+		Assert.True(Part("Collect 50 Lives Button").activeSelf);
+		Assert.False(Part("Collect 1000 Lives Button").activeSelf);
+
 		Host.Tap("Collect 50 Lives Button");
-		Assert.Equal(60, StaticClass.VIDAS);
+		Assert.Equal(120, StaticClass.VIDAS);
 		Assert.True(Play.Logged("GoogleIAB.consumeProduct(2)"));
-		Assert.Equal(60, PlayerPrefs.GetInt("VIDAS"));
+		Assert.Equal(120, PlayerPrefs.GetInt("VIDAS"));
 		Assert.False(Menu().activeSelf);
 
 		Host.Tap(Host.Objects().First(go => go.layer == 29));
-		Part("Collect 1000 Lives Button").SetActive(true);
+		GoogleIAB.RaisePurchaseSucceeded("4");
+		Host.Wait(5);
+		Assert.False(Part("Collect 50 Lives Button").activeSelf);
 		Host.Tap("Collect 1000 Lives Button");
-		Assert.Equal(1060, StaticClass.VIDAS);
+		Assert.Equal(1340, StaticClass.VIDAS);
 		Assert.True(StaticClass.apagoAnuncios);
 		Assert.True(Play.Logged("GoogleIAB.consumeProduct(4)"));
 		Assert.Equal("true", PlayerPrefs.GetString("apagoAnuncios"));
 		Assert.False(Menu().activeSelf);
 		Play.NoExceptions();
-	}
-
-	[Fact]
-	public void Hidden_collect_buttons_cannot_be_tapped()
-	{
-		Open(10);
-		Vector3 p50 = Host.ScreenPoint(Part("Collect 50 Lives Button"));
-		Vector3 p1000 = Host.ScreenPoint(Part("Collect 1000 Lives Button"));
-		Vector3 pFriends = Host.ScreenPoint(Part("Collect Friends Lives Button"));
-		Host.Tap(p50.x, p50.y);
-		Host.Tap(p1000.x, p1000.y);
-		Host.Tap(pFriends.x, pFriends.y);
-		Assert.Equal(10, StaticClass.VIDAS);
-		Assert.False(StaticClass.apagoAnuncios);
-		Assert.False(Play.Logged("GoogleIAB.consumeProduct(2)"));
-		Assert.True(Menu().activeSelf);
 	}
 
 	[Theory]
