@@ -171,8 +171,10 @@ static class MainLevels
 		bonusMenu.SetActive(false);
 		cn.menuBonusDiario = bonusMenu;
 
-		// The Facebook bonus panel: its text field and the like part (facebookTimer) with its two buttons.
+		// The Facebook bonus panel: its text field and the like part (facebookTimer) with its two buttons; it hides
+		// itself 5 seconds after it opens.
 		GameObject facePanel = Panel("Facebook Bonus Panel");
+		Kit.Add<desactiveTimer>(facePanel).segundosParaDesactivar = 5;
 		cn.campo1 = Kit.Hidden(Kit.Text("Facebook Bonus Text", 0, 2, facePanel, "Like us: +3 lives").gameObject);
 		GameObject like = Kit.Obj("Facebook Like", 0, -1.5f, -2.5f, facePanel);
 		like.AddComponent<Renderer>().material = Kit.Mat("Facebook Like");

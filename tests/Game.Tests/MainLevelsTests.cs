@@ -188,7 +188,7 @@ public class MainLevelsTests
 	[Fact]
 	public void J10_due_facebook_bonus_opens_its_panel_and_the_like_pays_3_lives()
 	{
-		Start(() => StaticClass.tiempoASuperarFacebook = -1);
+		Start(() => { StaticClass.tiempoASuperarFacebook = -1; StaticClass.nivelesHabilitados[3] = 1; });
 		Host.Tap("Facebook Bonus Button");
 		Assert.NotNull(Play.Find("Facebook Bonus Panel"));
 		Assert.NotNull(Play.Find("Facebook Bonus Text"));
@@ -201,6 +201,15 @@ public class MainLevelsTests
 		Assert.Equal(1, PlayerPrefs.GetInt("fb"));
 		Assert.True(Play.Logged("url: http://www.facebook.com/ExampleGamePage?ref=hl"));
 		Assert.Equal("Facebook Like Pressed", Play.Texture("Facebook Like"));
+
+		// The panel hides itself, and its Like button no longer covers Level 4.
+		Host.Wait(5);
+		Assert.Null(Play.Find("Facebook Bonus Panel"));
+		Host.Tap("World 0");
+		Host.Tap("Level 4");
+		Assert.Equal(28, StaticClass.VIDAS);
+		Assert.Equal(3, StaticClass.niveleActual);
+		Assert.NotNull(Play.Find("Transition"));
 		Play.NoExceptions();
 	}
 
