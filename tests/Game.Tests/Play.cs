@@ -1,4 +1,4 @@
-// Test helper: starts the host on a scene with fresh game state and a temporary prefs file.
+// Test helper: starts the host on a scene with fresh game state and a new prefs file in the run's temporary folder.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,12 +14,17 @@ static class Play
 	static readonly Dictionary<FieldInfo, object> initial = typeof(StaticClass).GetFields(BindingFlags.Public | BindingFlags.Static)
 		.ToDictionary(f => f, f => f.GetValue(null) is Array ? ((Array)f.GetValue(null)).Clone() : f.GetValue(null));
 
+	/// <summary>One folder for the run's progress files, removed when the run ends.</summary>
+	static readonly string folder = Directory.CreateTempSubdirectory("game-tests-").FullName;
+	static int made;
+	static Play() { AppDomain.CurrentDomain.ProcessExit += (sender, e) => Directory.Delete(folder, true); }
+
 	/// <summary>Starts scene as a new run of the game; prefs is kept when given (a restart).</summary>
 	public static string Start(string scene, string prefs = null, int seed = 1)
 	{
 		foreach (var field in initial)
 			field.Key.SetValue(null, field.Value is Array ? ((Array)field.Value).Clone() : field.Value);
-		prefs = prefs ?? Path.GetTempFileName();
+		prefs = prefs ?? Path.Combine(folder, ++made + ".prefs");
 		UnityEngine.Random.seed = seed;
 		Game.Start(scene, prefs);
 		return prefs;
