@@ -30,8 +30,6 @@ public static class ChartboostAndroidManager
 		ChartboostAndroid.cached.Add(location);
 		if (didCacheRewardedVideoEvent != null) didCacheRewardedVideoEvent(location);
 	}
-	public static void RaiseDidFailToLoadRewardedVideo(string location, string error) { if (didFailToLoadRewardedVideoEvent != null) didFailToLoadRewardedVideoEvent(location, error); }
-	public static void RaiseDidFinishRewardedVideo(string location, string reason) { if (didFinishRewardedVideoEvent != null) didFinishRewardedVideoEvent(location, reason); }
 	public static void RaiseDidCompleteRewardedVideo(int reward) { if (didCompleteRewardedVideoEvent != null) didCompleteRewardedVideoEvent(reward); }
 
 	internal static void Reset()

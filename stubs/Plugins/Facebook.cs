@@ -3,7 +3,7 @@
 using System;
 using System.Collections.Generic;
 
-public enum FacebookSessionLoginBehavior { SSOWithFallback, SSOOnly, SuppressSSO, WebOnly }
+public enum FacebookSessionLoginBehavior { WebOnly }
 
 public static class FacebookAndroid
 {

@@ -2,7 +2,7 @@
 // sign-in succeeds by itself: a test raises the success.
 using System;
 
-public enum GPGLeaderboardTimeScope { Unknown, Today, ThisWeek, AllTime }
+public enum GPGLeaderboardTimeScope { AllTime }
 
 public static class PlayGameServices
 {

@@ -36,12 +36,6 @@ namespace UnityEngine
 			return clone.GetComponent(original.GetType());
 		}
 
-		public static Object Instantiate(Object original)
-		{
-			Transform t = original is GameObject ? ((GameObject)original).transform : ((Component)original).transform;
-			return Instantiate(original, t.position, t.rotation);
-		}
-
 		public static void Destroy(Object obj) { if (!ReferenceEquals(obj, null)) Runtime.destroyQueue.Add(obj); }
 
 		public static void DontDestroyOnLoad(Object target)
@@ -59,7 +53,6 @@ namespace UnityEngine
 		public string tag = "Untagged";
 		public int layer;
 
-		public GameObject() : this("New Game Object") { }
 		public GameObject(string name)
 		{
 			this.name = name;
@@ -153,12 +146,9 @@ namespace UnityEngine
 		public Renderer renderer { get { return owner.renderer; } }
 		public Collider collider { get { return owner.collider; } }
 		public Rigidbody rigidbody { get { return owner.rigidbody; } }
-		public string tag { get { return owner.tag; } set { owner.tag = value; } }
+		public string tag { get { return owner.tag; } }
 		public override string name { get { return owner.name; } set { owner.name = value; } }
 		public Component GetComponent(Type type) { return owner.GetComponent(type); }
-		public Component GetComponent(string type) { return owner.GetComponent(type); }
-		public T GetComponent<T>() where T : Component { return owner.GetComponent<T>(); }
-		public bool CompareTag(string t) { return owner.CompareTag(t); }
 	}
 
 	public class Behaviour : Component

@@ -18,16 +18,14 @@ namespace UnityEngine
 		public static int seed { set { generator = new System.Random(value); } }
 		/// <summary>min inclusive, max exclusive, as in Unity.</summary>
 		public static int Range(int min, int max) { return max <= min ? min : generator.Next(min, max); }
-		public static float Range(float min, float max) { return min + (float)generator.NextDouble() * (max - min); }
 	}
 
-	public enum KeyCode { None, Escape }
-	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+	public enum KeyCode { Escape }
+	public enum TouchPhase { Began, Ended, Canceled }
 
 	public struct Touch
 	{
 		public TouchPhase phase;
-		public Vector2 position;
 	}
 
 	/// <summary>Set by the host for one frame per tap or key; no touches on this machine.</summary>
