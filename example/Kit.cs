@@ -63,6 +63,20 @@ static class Kit
 		return s;
 	}
 
+	/// <summary>The scene's "SistemaDeSonido": its clips and its four sources, named as given.</summary>
+	public static GameObject SoundSystem(string[] clips, string main, string second, string third, string music)
+	{
+		GameObject go = Obj("SistemaDeSonido");
+		SistemaDeSonido ss = go.AddComponent<SistemaDeSonido>();
+		ss.sonidos = new AudioClip[clips.Length];
+		for (int i = 0; i < clips.Length; i++) ss.sonidos[i] = new AudioClip(clips[i]);
+		ss.reproductor = Sound(main, go);
+		ss.reproductorSecundario = Sound(second, go);
+		ss.reproductorTerciario = Sound(third, go);
+		ss.MusicaDeFondo = Sound(music, go);
+		return go;
+	}
+
 	/// <summary>The camera tagged MainCamera, ten units in front of the scene, looking along +z.</summary>
 	public static GameObject MainCamera()
 	{

@@ -16,13 +16,12 @@ static class LivesMenu
 		Button("Unavailable Offer Button", "Cubo3", 3, 3, menu);
 		Button("Close Lives Menu Button", "Cubo4", 6, 3, menu);
 
-		// Row 2: rate and like page, the two collect buttons (shown while their product is owned), the menu's title.
+		// Row 2: rate and like page, the two collect buttons (shown while their product is owned).
 		GameObject rate = Kit.Obj("Rate Menu", -4.5f, 0, -1, menu);
 		Button("Rate Game Button", "Cubo6", -6, 0, rate);
 		Button("Like Page Button", "Cubo7", -3, 0, rate);
 		GameObject collect50 = Kit.Hidden(Button("Collect 50 Lives Button", "Cubo5", 0, 0, menu));
 		GameObject collect1000 = Kit.Hidden(Button("Collect 1000 Lives Button", "Cubo9", 3, 0, menu));
-		Button("Lives Menu Title", "Cubo10", 6, 0, menu);
 
 		// Row 3: invite friends (campo1), and the friends counted with their lives and collect button (campo2).
 		GameObject friendsMenu = Kit.Obj("Facebook Friends Menu", 0, -3, -1, menu);

@@ -252,15 +252,14 @@ static class MainLevels
 		return button;
 	}
 
-	/// <summary>The part of the lives menu so named; a placeholder under it when the menu has none.</summary>
+	/// <summary>The part of the lives menu so named.</summary>
 	static GameObject Part(GameObject root, string name)
 	{
 		var list = new List<Transform> { root.transform };
-		for (int i = 0; i < list.Count; i++)
+		for (int i = 0; ; i++)
 		{
 			if (list[i].gameObject.name == name) return list[i].gameObject;
 			foreach (Transform c in list[i]) list.Add(c);
 		}
-		return Kit.Quad(name, 0, 0, root, 1, 1);
 	}
 }

@@ -30,28 +30,15 @@ static class MainScene
 		Kit.Add<PagarVidasConsecutivas>(cam);
 		mp.cubos = new List<GameObject>();
 
-		mp.sonido = Sound();
+		string[] names = { "romper caja", "disparo", "ganaste", "perdiste", "rotador", "quitar vida", "sumar vida",
+			"boton", "bloqueado", "caja switch", "tnt", "movedor" };
+		mp.sonido = Kit.SoundSystem(names, "reproductor", "reproductor secundario", "reproductor terciario", "musica de fondo");
 		Board(mp, cam);
 		Hud(mp);
 		Dialogs(mp);
 		Effects(mp);
 		MainScenePrefabs.Build(mp, cam);
 		MainSceneMenus.Build(cam);
-	}
-
-	static GameObject Sound()
-	{
-		GameObject go = Kit.Obj("SistemaDeSonido", 0, 0, -10);
-		SistemaDeSonido ss = Kit.Add<SistemaDeSonido>(go);
-		string[] names = { "romper caja", "disparo", "ganaste", "perdiste", "rotador", "quitar vida", "sumar vida",
-			"boton", "bloqueado", "caja switch", "tnt", "movedor" };
-		ss.sonidos = new AudioClip[names.Length];
-		for (int i = 0; i < names.Length; i++) ss.sonidos[i] = new AudioClip(names[i]);
-		ss.reproductor = Kit.Sound("reproductor", go);
-		ss.reproductorSecundario = Kit.Sound("reproductor secundario", go);
-		ss.reproductorTerciario = Kit.Sound("reproductor terciario", go);
-		ss.MusicaDeFondo = Kit.Sound("musica de fondo", go);
-		return go;
 	}
 
 	/// <summary>The 30 cells, the walls that end shots and the trigger that removes what falls off.</summary>
@@ -110,9 +97,9 @@ static class MainScene
 	}
 
 	/// <summary>A short flash (EfectoClasico: four frames, then it hides itself); starts hidden.</summary>
-	public static GameObject Effect(string name, float x, float y, GameObject parent = null)
+	public static GameObject Effect(string name, float x, float y)
 	{
-		GameObject go = Kit.Quad(name, x, y, parent);
+		GameObject go = Kit.Quad(name, x, y);
 		go.transform.position = new Vector3(x, y, -1);
 		Kit.Add<EfectoClasico>(go).textArray = Kit.Texs(name + " ", 4);
 		return Kit.Hidden(go);

@@ -72,8 +72,6 @@
 //   90-93  subeBajaDireccion  CajaSubeBola isGirar: turns the shot to its own direction
 //   81-84  cajaMovimiento  holder + child turned (90,0,0) with CajaImpacto (pushed by the hit, fires bola a
 //          second later); parts efect, efect2, miSonido, flechaNormalBlanca [choice: 38-6 stacks 84s over a 5]
-//  bolaMovedorTnt (DisparoMovedorTnt): no field and no box fires it; it is made so that shot script has its
-//  prefab too, with its camera linked (nothing sets it at run time and its Start needs it).
 //  Levels checked with one tap each (the host finds a winning tap): world 0 levels 0-16, 8-10 (rotator),
 //  9-15 and 10-10/10-11 (TNT and rotators), 25-0 (mover, sub-zero), 52-5 (switch pair), 36-0 (cajaMovimiento),
 //  53-16 (resistant chain), 1-16, 5-16, 10-16. The carts (13-1, 13-3) and the two-storey boxes (26-11)
@@ -127,8 +125,6 @@ static class MainScenePrefabs
 		mp.bolaUltimateDirection.GetComponent<DisparoScale>().disparoTnt = mp.disparoUltimateGo;
 		mp.disparoAzulMagico = Shot<DisparoRotador>("disparoAzulMagico");
 		mp.disparoAzulMagico.GetComponent<DisparoRotador>().efectMagico = efectoMagico;
-		GameObject bolaMovedorTnt = Shot<DisparoMovedorTnt>("bolaMovedorTnt");
-		bolaMovedorTnt.GetComponent<DisparoMovedorTnt>().camera = cam;
 
 		// Layer 8 shooters.
 		mp.cubo1 = Prefab(Box("cubo1", 8, "Cubo1"));

@@ -42,16 +42,8 @@ static class SceneBonusExtra
 		cb.efectoPagarVidas = Kit.Hidden(pay);
 		cb.feedBackLifes = Kit.Text("Lives Won", 0, 4);
 
-		GameObject sound = Kit.Obj("SistemaDeSonido");
-		SistemaDeSonido ss = Kit.Add<SistemaDeSonido>(sound);
-		ss.sonidos = new AudioClip[7];
 		string[] clips = { "Woosh", "Sound 1", "Bonus End", "Sound 3", "Sound 4", "Sound 5", "Coin" };
-		for (int i = 0; i < clips.Length; i++) ss.sonidos[i] = new AudioClip(clips[i]);
-		ss.reproductor = Kit.Sound("Main Source", sound);
-		ss.reproductorSecundario = Kit.Sound("Second Source", sound);
-		ss.reproductorTerciario = Kit.Sound("Third Source", sound);
-		ss.MusicaDeFondo = Kit.Sound("Bonus Music", sound);
-		cb.sonido = sound;
+		cb.sonido = Kit.SoundSystem(clips, "Main Source", "Second Source", "Third Source", "Bonus Music");
 
 		cb.transicion = Kit.Transition("Transition", "MainLevels");
 	}
