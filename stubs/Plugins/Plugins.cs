@@ -1,5 +1,6 @@
-// Shared part of the plug-in stand-ins (stubs/Plugins): every call is written to the host's log as
-// "Class.method(arguments)"; nothing succeeds by itself, only a test's own Raise... call does.
+// Shared part of the plug-in stand-ins (stubs/Plugins): every call but the two yes/no questions
+// (hasCachedRewardedVideo, isInterstitalReady) is written to the host's log as "Class.method(arguments)";
+// nothing succeeds by itself, only a test's own Raise... call does.
 using System.Collections.Generic;
 using UnityEngine;
 
