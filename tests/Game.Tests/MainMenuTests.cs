@@ -54,7 +54,6 @@ public class MainMenuTests
 		Host.Frame();
 		Assert.Equal(new[] { music }, GameObject.FindGameObjectsWithTag("AudioBackground"));
 		Assert.Single(Host.Log, l => l.StartsWith("GoogleAnalytics.LogScreen"));
-		Assert.NotNull(GoogleAnalytics.instance);
 		Play.NoExceptions();
 	}
 

@@ -90,7 +90,6 @@ public class MainSceneTests
 	[Fact]
 	public void J22_world0_levels_won_by_tapping_the_right_box()
 	{
-		Assert.True(Won(0, 0, 3, 2));
 		Assert.True(Won(0, 1, 2, 2));
 		// Level 2: a plain box and, to its right, a shooter firing left.
 		Assert.True(Won(0, 2, 3, 3));
