@@ -3,6 +3,7 @@
 // product stays owned until it is consumed. An inventory query answers at once with the products owned.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 public static class GoogleIAB
 {
@@ -15,7 +16,7 @@ public static class GoogleIAB
 	public static void queryInventory(string[] skus)
 	{
 		Plugins.Record("GoogleIAB.queryInventory", (object)skus);
-		if (queryInventorySucceededEvent != null) queryInventorySucceededEvent(new List<string>(owned).ToArray());
+		if (queryInventorySucceededEvent != null) queryInventorySucceededEvent(owned.ToArray());
 	}
 	public static void purchaseProduct(string sku) { Plugins.Record("GoogleIAB.purchaseProduct", sku); }
 	public static void consumeProduct(string sku) { Plugins.Record("GoogleIAB.consumeProduct", sku); owned.Remove(sku); }
