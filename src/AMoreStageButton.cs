@@ -29,7 +29,7 @@ public class AMoreStageButton : MonoBehaviour
 			}
 		
 		
-		if(Input.GetTouch(1).phase == TouchPhase.Ended)
+		if(Input.touchCount > 1 && Input.GetTouch(1).phase == TouchPhase.Ended)
 		{
 		 OnMouseUp();
 		}

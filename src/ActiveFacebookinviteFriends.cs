@@ -50,6 +50,8 @@ public class ActiveFacebookinviteFriends : MonoBehaviour
 			}
 		}
 		
+		// Sin '=' el dialogo se cerro sin invitar a nadie
+		if(cantidadDeAmigosSeleccionados == 0) return;
 		
 		MenuAddLivesFace ad = (MenuAddLivesFace)campo2.GetComponent(typeof(MenuAddLivesFace));
 		

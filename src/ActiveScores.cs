@@ -119,8 +119,11 @@ public class ActiveScores : MonoBehaviour
  
 		
 			
+		if(errorOrNull == null)
+		{
 		menuVidasPaga7.SetActive(false);
 		menuVidasPaga14.SetActive(true);
+		}
 			
 			
 		

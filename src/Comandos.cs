@@ -211,7 +211,7 @@ public class Comandos : MonoBehaviour {
 	/// <summary>
 	/// Returns the first entry of niveles that is greater than x and sets the level to its position
 	/// plus one, so niveles must ascend. Example: niveles {10,30,80} and x=35 give level 3 and
-	/// return 80. If x reaches every entry, 0 is returned and the level is not set.
+	/// return 80. If x reaches every entry, 0 is returned and the level is the last, niveles.Length.
 	/// </summary>
 	private int Limite(int x)
 	{
@@ -227,6 +227,7 @@ public class Comandos : MonoBehaviour {
 			
 		}
 		
+		nivelDelUsuario = niveles.Length;
 		return 0;
 		
 	}
@@ -297,11 +298,10 @@ public class Comandos : MonoBehaviour {
 
 		}
 		
-		if(Input.GetMouseButtonDown(0))
+		if(Input.touchCount == 0 && Input.GetMouseButtonDown(0))
 		{
-			// Both the touch branch and this one aim the ray at Input.mousePosition rather than at
-			// a touch position, and a tap can also raise the mouse event, so one tap can reach
-			// TocarLaPantalla more than once.
+			// A tap also raises the mouse event, so the click counts only while no touch exists;
+			// the ray then aims at the mouse position, and at the finger's position for a touch.
 			TocarLaPantalla(1,true);
 		}
 	}
@@ -330,7 +330,7 @@ public class Comandos : MonoBehaviour {
 	void TocarLaPantalla(int dedo, bool tocando)
 	{
 	
-		Ray rayo = Camera.mainCamera.ScreenPointToRay(Input.mousePosition);											
+		Ray rayo = Camera.mainCamera.ScreenPointToRay(Input.touchCount > dedo ? (Vector3)Input.GetTouch(dedo).position : Input.mousePosition);											
 		RaycastHit hit; 
 		
 		if(Physics.Raycast(rayo, out hit))

@@ -85,7 +85,7 @@ public class ComandosBonusExtra : MonoBehaviour {
 
 		}
 		
-		if(Input.GetMouseButtonDown(0))
+		if(Input.touchCount == 0 && Input.GetMouseButtonDown(0))
 		{
 			TocarLaPantalla(1,true);
 		}
@@ -94,7 +94,7 @@ public class ComandosBonusExtra : MonoBehaviour {
 	private void TocarLaPantalla(int dedo, bool tocando)
 	{
 	
-		Ray rayo = Camera.mainCamera.ScreenPointToRay(Input.mousePosition);											
+		Ray rayo = Camera.mainCamera.ScreenPointToRay(Input.touchCount > dedo ? (Vector3)Input.GetTouch(dedo).position : Input.mousePosition);											
 		RaycastHit hit; 
 		
 		if(Physics.Raycast(rayo, out hit))

@@ -256,8 +256,8 @@ public class ComandosMenu : MonoBehaviour
 		}
 		
 		
-			// Touches and the mouse both call TocarLaPantalla. The raycast always uses
-			// Input.mousePosition, not the touch position, and the dedo argument is not read.
+			// Touches and the mouse both call TocarLaPantalla. The raycast uses the position of
+			// finger dedo while touches exist, else Input.mousePosition.
 			if(Input.touchCount > 0)
 			{
 				Touch touch = Input.GetTouch(0);
@@ -272,9 +272,9 @@ public class ComandosMenu : MonoBehaviour
 				}
 			}
 		
-			// On Android a touch can also raise the mouse button event, so a single tap may run
-			// TocarLaPantalla twice in the same frame.
-			if (Input.GetMouseButtonDown(0))
+			// On Android a touch also raises the mouse button event, so the click counts only
+			// while no touch exists.
+			if (Input.touchCount == 0 && Input.GetMouseButtonDown(0))
 			{
 				
 				TocarLaPantalla(1,true);
@@ -309,7 +309,7 @@ public class ComandosMenu : MonoBehaviour
 	void TocarLaPantalla(int dedo, bool tocando)
 	{
 		
-		Ray ray = Camera.mainCamera.ScreenPointToRay(Input.mousePosition);
+		Ray ray = Camera.mainCamera.ScreenPointToRay(Input.touchCount > dedo ? (Vector3)Input.GetTouch(dedo).position : Input.mousePosition);
 		
 		RaycastHit hit;
 		

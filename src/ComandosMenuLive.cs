@@ -72,7 +72,7 @@ public class ComandosMenuLive : MonoBehaviour
 			}
 		
 		
-		if(Input.GetTouch(1).phase == TouchPhase.Began)
+		if(Input.touchCount > 1 && Input.GetTouch(1).phase == TouchPhase.Began)
 		{
 		 TocarLaPantalla(1,true);
 		}
@@ -82,7 +82,7 @@ public class ComandosMenuLive : MonoBehaviour
 		}
 		
 		
-		if(Input.GetMouseButtonDown(0))
+		if(Input.touchCount == 0 && Input.GetMouseButtonDown(0))
 		{
 			TocarLaPantalla(1,true);
 		}
@@ -207,7 +207,7 @@ void didCompleteRewardedVideoEvent( int reward )
 
 	void TocarLaPantalla(int dedo, bool tocando)
 	{
-		 Ray ray = (Camera.mainCamera.ScreenPointToRay(Input.mousePosition)); 
+		 Ray ray = (Camera.mainCamera.ScreenPointToRay(Input.touchCount > dedo ? (Vector3)Input.GetTouch(dedo).position : Input.mousePosition)); 
 					RaycastHit hit ;
 					
 			if(Physics.Raycast( ray,out hit, float.PositiveInfinity))

@@ -1181,19 +1181,17 @@ public class ComandosNivel : MonoBehaviour {
 				
 			}
 			
-			// This reads a second touch whenever any touch exists. The raycast in TocarLaPantalla
-			// always uses Input.mousePosition, so the finger index has no effect on what gets hit.
-			Touch touch1 = Input.GetTouch(1);
-			if ( touch1.phase == TouchPhase.Began){
+			// A second finger is read only while two touches exist.
+			if ( Input.touchCount > 1 && Input.GetTouch(1).phase == TouchPhase.Began){
 				TocarLaPantalla(1,true);
 				
 			}
 		}
 		
 		
-		// A mouse click goes through the same path as a touch. On devices that also report touches
-		// as mouse clicks, one tap can reach TocarLaPantalla more than once in a frame.
-		if(Input.GetMouseButtonDown(0)){
+		// A mouse click goes through the same path as a touch. Devices also report touches as
+		// mouse clicks, so the click counts only while no touch exists.
+		if(Input.touchCount == 0 && Input.GetMouseButtonDown(0)){
 			TocarLaPantalla(1,true);
 			
 		}
@@ -1202,9 +1200,9 @@ public class ComandosNivel : MonoBehaviour {
 	
 	void TocarLaPantalla(int dedo,bool tocando){
 		
-		// The ray comes from the mouse position and not from the touch, and it hits only the
-		// nearest collider. An object behind another collider can never be tapped.
-		Ray ray = Camera.mainCamera.ScreenPointToRay(Input.mousePosition);
+		// The ray comes from the finger's position, or the mouse position when no touch exists, and
+		// it hits only the nearest collider. An object behind another collider can never be tapped.
+		Ray ray = Camera.mainCamera.ScreenPointToRay(Input.touchCount > dedo ? (Vector3)Input.GetTouch(dedo).position : Input.mousePosition);
 		RaycastHit hit;
 		if (Physics.Raycast(ray, out hit,Mathf.Infinity)){
 			// Input is ignored once the transition object is active. This keeps a second tap from

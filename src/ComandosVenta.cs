@@ -32,7 +32,7 @@ public class ComandosVenta : MonoBehaviour {
 			
 		}
 		
-		if(Input.GetMouseButtonDown(0))
+		if(Input.touchCount == 0 && Input.GetMouseButtonDown(0))
 								
 		{
 			TocarLaPantalla(1,true);
@@ -41,13 +41,13 @@ public class ComandosVenta : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// The ray always starts from Input.mousePosition, so the finger index and the flag make no
-	/// difference to where it is cast.
+	/// The ray starts from the position of finger dedo while touches exist, else from
+	/// Input.mousePosition; the flag makes no difference to where it is cast.
 	/// </summary>
 	void TocarLaPantalla(int dedo, bool tocando)
 	{
 		RaycastHit hit;
-		Ray DondeToco = Camera.mainCamera.ScreenPointToRay(Input.mousePosition);//Crea un rayo
+		Ray DondeToco = Camera.mainCamera.ScreenPointToRay(Input.touchCount > dedo ? (Vector3)Input.GetTouch(dedo).position : Input.mousePosition);//Crea un rayo
 		if(Physics.Raycast(DondeToco,out hit ,Mathf.Infinity))// si el rayo toca algo pasa esto
 			
 			

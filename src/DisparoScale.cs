@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Shared shot for the scale and TNT variants; tnt2 and disparoUltimate move at half speed and
-/// spawn disparoTnt when they hit something.
+/// spawn disparoTnt when they hit something other than a wall (layer 20), which just ends them.
 /// </summary>
 public class DisparoScale : MonoBehaviour {
 
@@ -77,11 +77,11 @@ public class DisparoScale : MonoBehaviour {
 		if(other.collider.gameObject.layer == 20)
 		{
 			MatarDisparo();
-		}if(tnt2)
+		}else if(tnt2)
 		{
 			MatarDisparoTnt2(other);
 		}
-		if(this.disparoUltimate)
+		else if(this.disparoUltimate)
 		{
 			MatarDisparoTnt3(other);
 		}

@@ -81,5 +81,10 @@ public class EfectoEstrella : MonoBehaviour {
 		transform.position = positionOriginal;
 		gameObject.active = false;
 		time = 0;
+		animInicialFin = false;
+		puestaTexture1 = false;
+		puestaTexture2 = false;
+		puestaTexture3 = false;
+		puestaTexture4 = false;
 	}
 }

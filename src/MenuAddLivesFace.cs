@@ -90,6 +90,7 @@ public class MenuAddLivesFace : MonoBehaviour
 		 {
 		  cartelNoAlcanzanLosAmigos.SetActive(true);
 		 }
+		 return;
 		}
 		
 		// CONTADOR DELVELOCIDAD DE SUMA

@@ -49,9 +49,10 @@ public class TransicionCargador : MonoBehaviour {
 			if(puestaTexture5 == false){
 				renderer.material.mainTexture = textArray[4];
 				puestaTexture5 = true;
-				// An empty scene name just stops the script on the last frame instead of loading.
+				// An empty scene name stops the script on the last frame instead of loading, unless
+				// desactivar hides and resets it below.
 				if(escenaACargar == string.Empty){
-					enabled = false;
+					enabled = desactivar;
 				}else{
 					Application.LoadLevel(escenaACargar);
 				}

@@ -92,7 +92,7 @@ void OnTriggerEnter(Collider other)
 	// SELECCIONA LOS CUBOS INOCENTES Y LAS CAJAS
 		if(other.gameObject.layer == 8 || 
 		    other.gameObject.layer == 14 ||
-		    other.gameObject.layer == 14
+		    other.gameObject.layer == 16
 		)
 		{
 			contactos.Add(other.gameObject);

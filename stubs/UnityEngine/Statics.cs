@@ -26,6 +26,7 @@ namespace UnityEngine
 	public struct Touch
 	{
 		public TouchPhase phase;
+		public Vector2 position;
 	}
 
 	/// <summary>Set by the host for one frame per tap or key; no touches on this machine.</summary>

@@ -178,10 +178,13 @@ public class LivesMenuTests
 	}
 
 	[Fact]
-	public void Under_three_friends_shows_the_notice_and_pays_nothing()
+	public void Dismissed_invite_changes_nothing_and_under_three_friends_pay_nothing()
 	{
 		Open(10);
 		Host.Tap("Invite Friends Button");
+		FacebookManager.RaiseDialogCompletedWithUrl("fbconnect://success");      // dismissed: nobody invited
+		Assert.NotNull(Play.Find("Invite Friends Button"));
+		Assert.DoesNotContain(Host.Log, l => l.Contains("amigos invitados"));
 		FacebookManager.RaiseDialogCompletedWithUrl("fbconnect://success?request=1&to[0]=a&to[1]=b");
 		Host.Wait(1.5f);
 		Assert.Equal("2", Play.Get<TextMesh>("Friends Counted Text").text);

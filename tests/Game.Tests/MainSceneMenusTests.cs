@@ -153,6 +153,19 @@ public class MainSceneMenusTests
 	}
 
 	[Fact]
+	public void J25_coins_past_the_last_threshold_keep_the_top_level()
+	{
+		Level(coins: 100000);
+		Assert.Equal("8", Play.Get<TextMesh>("Experience Level").text);
+		Assert.Equal(8, StaticClass.nivelDelUsuario);
+		Host.Tap("Stages");                                 // the new-level arrow of stage 8, on pack 2
+		Assert.NotNull(Play.Find("SpaceStation Arrow"));
+		Assert.NotNull(Play.Find("SpaceStation"));
+		Assert.Null(Play.Find("SpaceStation Lock"));
+		Play.NoExceptions();
+	}
+
+	[Fact]
 	public void J25_new_level_opens_locks_lights_the_arrow_and_the_stage_pays_its_lives()
 	{
 		Level(coins: 160);                                   // level 3, last seen at level 1

@@ -137,6 +137,20 @@ public class MainSceneTests
 	}
 
 	[Fact]
+	public void J22_tnt_direction_shot_ends_at_the_wall_counted_once()
+	{
+		// World 48, level 15: the TNT direction box in row 2 fires up, straight into the wall.
+		ManagerPrincipal mp = Level(48, 15);
+		TapCell(2, 2);
+		Host.Wait(2.5f);
+		Assert.Equal(0, mp.cantidadBolas);
+		Assert.DoesNotContain(Host.Objects(), go => go.name == "bolaTnt(Clone)");
+		Host.Wait(1.1f);
+		Assert.True(Shown("dialogo perdiste"));
+		Play.NoExceptions();
+	}
+
+	[Fact]
 	public void J22_resistant_boxes_step_down_to_plain_before_they_go()
 	{
 		// World 53, level 16: four ultra-resistant boxes over a violet shooter whose shot goes through all.
